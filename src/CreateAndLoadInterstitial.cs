@@ -1,0 +1,55 @@
+using UnityEngine;
+
+using AppodealAds.Unity.Api;
+
+public class CreateAndLoadInterstitial : MonoBehaviour
+{
+  /// <summary>
+  /// Static: shared across instances and scenes.
+  /// </summary>
+  private static int count = 0;
+  public int showAfterRequests = 3;
+
+  public void CallInsterstitial()
+  {
+    if ( Settings.Premium )
+    {
+      return;
+    }
+    count++;
+
+    if (count < showAfterRequests )
+    {
+      return;
+    }
+
+    // Counter resets only if an ad shows; otherwise the next request retries.
+    bool ret = NativeAdCall();
+    if (ret == true)
+    {
+      count = 0;
+    }
+  }
+
+  public void ShowInterstitial()
+  {
+    if ( Settings.Premium )
+    {
+      return;
+    }
+
+    bool ret = NativeAdCall();
+    if (ret == true)
+    {
+      count = 0;
+    }
+  }
+
+
+  private bool NativeAdCall()
+  {
+
+    return Appodeal.show(Appodeal.INTERSTITIAL);
+
+  }
+}
