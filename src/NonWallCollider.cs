@@ -7,11 +7,11 @@ public class NonWallCollider : MonoBehaviour
   {
     // Only walls present at Start are ignored; walls spawned later still collide.
     GameObject[] walls = GameObject.FindGameObjectsWithTag("Wall");
-    foreach (GameObject enemy in walls)
+    foreach (GameObject wall in walls)
     {
       Physics2D.IgnoreCollision(
                                  GetComponent<Collider2D>(),
-                                 enemy.GetComponent<Collider2D>()
+                                 wall.GetComponent<Collider2D>()
                                );
     }
   }
