@@ -24,8 +24,7 @@ public class CreateAndLoadInterstitial : MonoBehaviour
     }
 
     // Counter resets only if an ad shows; otherwise the next request retries.
-    bool ret = NativeAdCall();
-    if (ret == true)
+    if (NativeAdCall())
     {
       count = 0;
     }
@@ -38,8 +37,7 @@ public class CreateAndLoadInterstitial : MonoBehaviour
       return;
     }
 
-    bool ret = NativeAdCall();
-    if (ret == true)
+    if (NativeAdCall())
     {
       count = 0;
     }
