@@ -28,7 +28,4 @@ namespace AppodealAds.Unity.Api
 
 namespace AppodealAds.Unity.Common
 {
-  public interface IAdListener
-  {
-  }
 }
